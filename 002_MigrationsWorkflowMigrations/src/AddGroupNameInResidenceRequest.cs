@@ -1,0 +1,7 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Migrations.Workflow.Migrations;
+
+public partial class AddGroupNameInResidenceRequest : Migration
+{
+}
