@@ -1,0 +1,5 @@
+namespace BLL.Workflow._IAppServices.AdministrativeRequests;
+
+public interface IOverTimeRequestAppService
+{
+}

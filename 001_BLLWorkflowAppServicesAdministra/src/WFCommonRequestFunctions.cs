@@ -1,0 +1,5 @@
+namespace BLL.Workflow.AppServices;
+
+public class WFCommonRequestFunctions
+{
+}
