@@ -1,4 +1,4 @@
-// Stand-in for the SST libraries, which no registry serves: only the namespaces that the service imports, none of whose members is called.
+// Stand-in for the SST libraries, which no registry serves; nothing of them is called.
 namespace SST.ExtensionMethods.Paging { }
 namespace SST.FireBaseLib { }
 namespace SST.GlobalRessources { }

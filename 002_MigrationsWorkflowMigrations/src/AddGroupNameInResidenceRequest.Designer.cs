@@ -10,5 +10,17 @@ namespace Migrations.Workflow.Migrations
     [Migration("20250219143435_AddGroupNameInResidenceRequest")]
     public partial class AddGroupNameInResidenceRequest : Migration
     {
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity("WF_RequestType", b =>
+                {
+                    b.Property<int>("Id")
+                        .HasColumnType("int");
+
+                    b.HasKey("Id");
+
+                    b.ToTable("WF_RequestType");
+                });
+        }
     }
 }
